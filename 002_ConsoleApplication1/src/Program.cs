@@ -8,9 +8,9 @@ namespace ConsoleApplication1
         {
             // GetNames returns the names sorted by their underlying values, so output follows
             // numeric order.
-            foreach (string temp in Enum.GetNames(typeof(ConsoleColor)))
+            foreach (string colorName in Enum.GetNames(typeof(ConsoleColor)))
             {
-                Console.WriteLine(temp);
+                Console.WriteLine(colorName);
             }
 
             // Keeps the window open until a key is pressed.
