@@ -81,10 +81,10 @@ namespace _4_Variables
             System.Console.ReadKey();
 
             // Tırnak (")
-            string tankgiden = "Benim Adım \"Deniz Kaya\"";
+            string tırnaklıMetin = "Benim Adım \"Deniz Kaya\"";
             // Each backslash-quote pair becomes one literal quotation mark; without the backslash
             // the literal would end early and not compile.
-            System.Console.WriteLine(tankgiden);
+            System.Console.WriteLine(tırnaklıMetin);
             System.Console.ReadKey();
 
             // Sıfır (0) ve Bir (1) sade barındıran bir tiptir.
